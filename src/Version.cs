@@ -14,10 +14,10 @@ namespace com.obrotro.wi
 		public const System.String CSSVERSION = "1.0";
 		public const System.String AMCVERSION = "4.5";
 		
-		private static com.obrotro.wi.util.VersionNumber versionNumber;
-		private static com.obrotro.wi.util.VersionNumber cpsVersionNumber;
-		private static com.obrotro.wi.util.VersionNumber cssVersionNumber;
-		private static com.obrotro.wi.util.VersionNumber amcVersionNumber;
+		private static com.obrotro.wi.util.VersionNumber versionNumber = new com.obrotro.wi.util.VersionNumber(VERSION);
+		private static com.obrotro.wi.util.VersionNumber cpsVersionNumber = new com.obrotro.wi.util.VersionNumber(CPSVERSION);
+		private static com.obrotro.wi.util.VersionNumber cssVersionNumber = new com.obrotro.wi.util.VersionNumber(CSSVERSION);
+		private static com.obrotro.wi.util.VersionNumber amcVersionNumber = new com.obrotro.wi.util.VersionNumber(AMCVERSION);
 		
 		public static com.obrotro.wi.util.VersionNumber getVersionNumber()
 		{

@@ -1,0 +1,2 @@
+#:project src
+System.Console.WriteLine(com.obrotro.wi.Version.getVersionNumber());
